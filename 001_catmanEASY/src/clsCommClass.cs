@@ -3,7 +3,6 @@ namespace catmanEASY
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
     
     

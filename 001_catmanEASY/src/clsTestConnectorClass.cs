@@ -100,5 +100,14 @@ namespace catmanEASY
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610809364)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetCatmanEasyVersionNumber();
+        /// <summary>
+        /// The events of __clsTestConnector_Event. They have no managed body either: the runtime
+        /// carries each handler to the event provider named by that interface's ComEventInterface.
+        /// </summary>
+        public virtual extern event catmanEASY.__clsTestConnector_TestConnectorAfterDaqStopEventEventHandler TestConnectorAfterDaqStopEvent;
+        public virtual extern event catmanEASY.__clsTestConnector_TestConnectorAfterReadBlockEventEventHandler TestConnectorAfterReadBlockEvent;
+        public virtual extern event catmanEASY.__clsTestConnector_TestConnectorAfterTriggerFiredEventEventHandler TestConnectorAfterTriggerFiredEvent;
+        public virtual extern event catmanEASY.__clsTestConnector_TestConnectorBeforeDaqStartEventEventHandler TestConnectorBeforeDaqStartEvent;
+        public virtual extern event catmanEASY.__clsTestConnector_TestConnectorBeforeJobStartEventEventHandler TestConnectorBeforeJobStartEvent;
     }
 }
