@@ -83,6 +83,11 @@ namespace catmanEASY
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetSelectedChannels([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short selectedRowCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array selectedRows);
 
+        /// <summary>
+        /// No member is declared under DispId 1610809355, in this interface or in
+        /// clsTestConnectorClass. A DispId takes no vtable slot, so this member follows
+        /// GetSelectedChannels directly.
+        /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809356)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short SetQuantumXTestSignal([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ModulType, [System.Runtime.InteropServices.InAttribute()] short Connector, [System.Runtime.InteropServices.InAttribute()] short ChannelRow, [System.Runtime.InteropServices.InAttribute()] short Pegel, [System.Runtime.InteropServices.InAttribute()] short ActivationState);
