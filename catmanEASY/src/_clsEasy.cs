@@ -6,12 +6,12 @@ namespace catmanEASY
 {
     /// <summary>
     /// The runtime calls these members by vtable slot in declaration order, so adding, removing or
-    /// reordering members breaks every call that follows. TypeLibType 4304 combines the hidden,
+    /// reordering members breaks every call that follows. TypeLibType combines the hidden,
     /// dual, nonextensible and dispatchable type flags, so the same members can also be reached
     /// through IDispatch by DispId.
     /// </summary>
     [ComImport]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [Guid("FEAC3E35-30DC-450F-8FCF-8CE6FB9E395D")]
     public interface _clsEasy
     {

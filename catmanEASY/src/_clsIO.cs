@@ -6,7 +6,7 @@ namespace catmanEASY {
     /// </summary>
     [
         global::System.Runtime.InteropServices.ComImportAttribute(),
-        global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304))),
+        global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden),
         global::System.Runtime.InteropServices.GuidAttribute("568393BA-94BA-4973-95A7-6CB35C187734")
     ]
     public interface _clsIO {

@@ -10,8 +10,8 @@ namespace catmanEASY
     /// ComImport with no class interface means every call goes through the COM object; these
     /// methods have no managed bodies.
     /// </summary>
-    [Guid("98FA2BE9-3E4C-45A1-88D1-E30FDCC5D99F"), TypeLibType((short) 2)]
-    [ComImport, ClassInterface((short) 0)]
+    [Guid("98FA2BE9-3E4C-45A1-88D1-E30FDCC5D99F"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport, ClassInterface(ClassInterfaceType.None)]
     public class clsApplicationClass : _clsApplication, clsApplication
     {
         /// <summary>
