@@ -30,7 +30,6 @@ namespace catmanEASY {
 
         public void add_TestConnectorAfterDaqStopEvent(__clsTestConnector_TestConnectorAfterDaqStopEventEventHandler TestConnectorAfterDaqStopEventDelegate) {
             __clsTestConnector_SinkHelper helper;
-            int num;
             bool lockTaken = false;
             try {
                 // The lock on this instance serializes every add and remove. The check for a null
@@ -45,13 +44,11 @@ namespace catmanEASY {
                 // reaches every subscriber. Adding the same delegate twice makes two independent
                 // subscriptions.
                 helper = new __clsTestConnector_SinkHelper();
-                num = 0;
                 // If Advise throws, the helper is never added to the list, so removal will never
                 // look for it.
-                this.m_ConnectionPoint.Advise(helper, out num);
                 // The cookie is the only handle Unadvise accepts, so it is kept with the helper
                 // that was advised.
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TestConnectorAfterDaqStopEventDelegate = TestConnectorAfterDaqStopEventDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -64,7 +61,6 @@ namespace catmanEASY {
 
         public void add_TestConnectorAfterReadBlockEvent(__clsTestConnector_TestConnectorAfterReadBlockEventEventHandler TestConnectorAfterReadBlockEventDelegate) {
             __clsTestConnector_SinkHelper helper;
-            int num;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
@@ -74,9 +70,7 @@ namespace catmanEASY {
                     this.Init();
                 }
                 helper = new __clsTestConnector_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TestConnectorAfterReadBlockEventDelegate = TestConnectorAfterReadBlockEventDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -89,7 +83,6 @@ namespace catmanEASY {
 
         public void add_TestConnectorAfterTriggerFiredEvent(__clsTestConnector_TestConnectorAfterTriggerFiredEventEventHandler TestConnectorAfterTriggerFiredEventDelegate) {
             __clsTestConnector_SinkHelper helper;
-            int num;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
@@ -97,9 +90,7 @@ namespace catmanEASY {
                     this.Init();
                 }
                 helper = new __clsTestConnector_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TestConnectorAfterTriggerFiredEventDelegate = TestConnectorAfterTriggerFiredEventDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -112,7 +103,6 @@ namespace catmanEASY {
 
         public void add_TestConnectorBeforeDaqStartEvent(__clsTestConnector_TestConnectorBeforeDaqStartEventEventHandler TestConnectorBeforeDaqStartEventDelegate) {
             __clsTestConnector_SinkHelper helper;
-            int num;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
@@ -120,9 +110,7 @@ namespace catmanEASY {
                     this.Init();
                 }
                 helper = new __clsTestConnector_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TestConnectorBeforeDaqStartEventDelegate = TestConnectorBeforeDaqStartEventDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -135,7 +123,6 @@ namespace catmanEASY {
 
         public void add_TestConnectorBeforeJobStartEvent(__clsTestConnector_TestConnectorBeforeJobStartEventEventHandler TestConnectorBeforeJobStartEventDelegate) {
             __clsTestConnector_SinkHelper helper;
-            int num;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
@@ -143,9 +130,7 @@ namespace catmanEASY {
                     this.Init();
                 }
                 helper = new __clsTestConnector_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TestConnectorBeforeJobStartEventDelegate = TestConnectorBeforeJobStartEventDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -167,10 +152,7 @@ namespace catmanEASY {
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             // The interface id of the outgoing event interface that the sink helper implements.
-            Guid riid = new Guid(new byte[] { 
-                0xa2, 0x74, 0xfe, 0x24, 0x71, 0xee, 0xb6, 0x45, 0x9f, 200,
-                0x20, 0xad, 0x8e, 0x4b, 0x4a, 0xc0
-             });
+            Guid riid = typeof(__clsTestConnector).GUID;
             // A failing result surfaces as an exception before the assignment below, so
             // m_ConnectionPoint stays null and the next subscription tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
